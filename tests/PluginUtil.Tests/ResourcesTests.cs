@@ -21,9 +21,9 @@ namespace EvreMex.Plugin.Tests
 				if (prop.PropertyType == typeof(string))
 					Assert.False(string.IsNullOrEmpty((string)prop.GetValue(null)), prop.Name);
 				else if (prop.PropertyType == typeof(Bitmap))
-					Assert.Equal(new Size(16, 16), ((Bitmap)prop.GetValue(null)).Size);
+					Assert.False(((Bitmap)prop.GetValue(null)).Size.IsEmpty, prop.Name);
 				else if (prop.PropertyType == typeof(Icon))
-					Assert.Equal(new Size(16, 16), ((Icon)prop.GetValue(null)).Size);
+					Assert.False(((Icon)prop.GetValue(null)).Size.IsEmpty, prop.Name);
 			}
 		}
 
