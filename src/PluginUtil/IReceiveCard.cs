@@ -1,7 +1,7 @@
 namespace EvreMex.Plugin
 {
 	/// <summary>
-	/// S to the way the plug-ins to receive the card.
+	/// Implemented by plug-ins that receive cards.
 	/// </summary>
 	public interface IReceiveCard
 	{

@@ -3,16 +3,16 @@ using System;
 namespace EvreMex.Plugin
 {
 	/// <summary>
-	/// Implements the interface that is expulsion.
+	/// Implemented by plug-ins that cards can be sent to.
 	/// </summary>
 	public interface IVVReceivable
 	{
 		/// <summary>
-		/// expelled from individual or multiple.
+		/// Whether cards are received one at a time or several at once.
 		/// </summary>
 		bool SingleReceive { get; }
 		/// <summary>
-		/// Type of form to be expelled.
+		/// Type of the form that receives the cards.
 		/// </summary>
 		Type FormType { get; }
 	}
