@@ -3,7 +3,7 @@ using System.Drawing;
 namespace EvreMex.Plugin
 {
 	/// <summary>
-	/// Interface Editor plug.
+	/// Editor plug-in interface.
 	/// </summary>
 	public interface IVVEditorPlugin : IVVPlugin
 	{
